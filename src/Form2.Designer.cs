@@ -488,15 +488,14 @@ namespace BethSaver
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			set
 			{
-				System.EventHandler obj = Button1_Click;
 				if (_Button1 != null)
 				{
-					_Button1.Click -= obj;
+					_Button1.Click -= Button1_Click;
 				}
 				_Button1 = value;
 				if (_Button1 != null)
 				{
-					_Button1.Click += obj;
+					_Button1.Click += Button1_Click;
 				}
 			}
 		}
@@ -536,15 +535,14 @@ namespace BethSaver
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			set
 			{
-				System.EventHandler obj = Button4_Click;
 				if (_Button4 != null)
 				{
-					_Button4.Click -= obj;
+					_Button4.Click -= Button4_Click;
 				}
 				_Button4 = value;
 				if (_Button4 != null)
 				{
-					_Button4.Click += obj;
+					_Button4.Click += Button4_Click;
 				}
 			}
 		}
@@ -575,15 +573,14 @@ namespace BethSaver
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			set
 			{
-				System.EventHandler obj = Button3_Click;
 				if (_Button3 != null)
 				{
-					_Button3.Click -= obj;
+					_Button3.Click -= Button3_Click;
 				}
 				_Button3 = value;
 				if (_Button3 != null)
 				{
-					_Button3.Click += obj;
+					_Button3.Click += Button3_Click;
 				}
 			}
 		}
@@ -614,15 +611,14 @@ namespace BethSaver
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			set
 			{
-				System.EventHandler obj = Button2_Click;
 				if (_Button2 != null)
 				{
-					_Button2.Click -= obj;
+					_Button2.Click -= Button2_Click;
 				}
 				_Button2 = value;
 				if (_Button2 != null)
 				{
-					_Button2.Click += obj;
+					_Button2.Click += Button2_Click;
 				}
 			}
 		}
@@ -635,15 +631,14 @@ namespace BethSaver
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			set
 			{
-				System.ComponentModel.CancelEventHandler obj = OpenFileDialog1_FileOk;
 				if (_OpenFileDialog1 != null)
 				{
-					_OpenFileDialog1.FileOk -= obj;
+					_OpenFileDialog1.FileOk -= OpenFileDialog1_FileOk;
 				}
 				_OpenFileDialog1 = value;
 				if (_OpenFileDialog1 != null)
 				{
-					_OpenFileDialog1.FileOk += obj;
+					_OpenFileDialog1.FileOk += OpenFileDialog1_FileOk;
 				}
 			}
 		}
@@ -656,15 +651,14 @@ namespace BethSaver
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			set
 			{
-				System.ComponentModel.CancelEventHandler obj = OpenFileDialog2_FileOk;
 				if (_OpenFileDialog2 != null)
 				{
-					_OpenFileDialog2.FileOk -= obj;
+					_OpenFileDialog2.FileOk -= OpenFileDialog2_FileOk;
 				}
 				_OpenFileDialog2 = value;
 				if (_OpenFileDialog2 != null)
 				{
-					_OpenFileDialog2.FileOk += obj;
+					_OpenFileDialog2.FileOk += OpenFileDialog2_FileOk;
 				}
 			}
 		}
@@ -677,15 +671,14 @@ namespace BethSaver
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			set
 			{
-				System.ComponentModel.CancelEventHandler obj = OpenFileDialog3_FileOk;
 				if (_OpenFileDialog3 != null)
 				{
-					_OpenFileDialog3.FileOk -= obj;
+					_OpenFileDialog3.FileOk -= OpenFileDialog3_FileOk;
 				}
 				_OpenFileDialog3 = value;
 				if (_OpenFileDialog3 != null)
 				{
-					_OpenFileDialog3.FileOk += obj;
+					_OpenFileDialog3.FileOk += OpenFileDialog3_FileOk;
 				}
 			}
 		}
@@ -698,15 +691,14 @@ namespace BethSaver
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			set
 			{
-				System.ComponentModel.CancelEventHandler obj = OpenFileDialog4_FileOk;
 				if (_OpenFileDialog4 != null)
 				{
-					_OpenFileDialog4.FileOk -= obj;
+					_OpenFileDialog4.FileOk -= OpenFileDialog4_FileOk;
 				}
 				_OpenFileDialog4 = value;
 				if (_OpenFileDialog4 != null)
 				{
-					_OpenFileDialog4.FileOk += obj;
+					_OpenFileDialog4.FileOk += OpenFileDialog4_FileOk;
 				}
 			}
 		}
@@ -719,15 +711,14 @@ namespace BethSaver
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			set
 			{
-				System.EventHandler obj = Button5_Click;
 				if (_Button5 != null)
 				{
-					_Button5.Click -= obj;
+					_Button5.Click -= Button5_Click;
 				}
 				_Button5 = value;
 				if (_Button5 != null)
 				{
-					_Button5.Click += obj;
+					_Button5.Click += Button5_Click;
 				}
 			}
 		}
@@ -767,15 +758,14 @@ namespace BethSaver
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			set
 			{
-				System.EventHandler obj = Button6_Click;
 				if (_Button6 != null)
 				{
-					_Button6.Click -= obj;
+					_Button6.Click -= Button6_Click;
 				}
 				_Button6 = value;
 				if (_Button6 != null)
 				{
-					_Button6.Click += obj;
+					_Button6.Click += Button6_Click;
 				}
 			}
 		}
@@ -788,15 +778,14 @@ namespace BethSaver
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			set
 			{
-				System.ComponentModel.CancelEventHandler obj = OpenFileDialog5_FileOk;
 				if (_OpenFileDialog5 != null)
 				{
-					_OpenFileDialog5.FileOk -= obj;
+					_OpenFileDialog5.FileOk -= OpenFileDialog5_FileOk;
 				}
 				_OpenFileDialog5 = value;
 				if (_OpenFileDialog5 != null)
 				{
-					_OpenFileDialog5.FileOk += obj;
+					_OpenFileDialog5.FileOk += OpenFileDialog5_FileOk;
 				}
 			}
 		}
@@ -827,15 +816,14 @@ namespace BethSaver
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			set
 			{
-				System.EventHandler obj = Button7_Click;
 				if (_Button7 != null)
 				{
-					_Button7.Click -= obj;
+					_Button7.Click -= Button7_Click;
 				}
 				_Button7 = value;
 				if (_Button7 != null)
 				{
-					_Button7.Click += obj;
+					_Button7.Click += Button7_Click;
 				}
 			}
 		}
